@@ -19,10 +19,10 @@ namespace PrineVik.Tests
         }
 
         [Fact]
-        public void OnlyDigitsAreNumbers()
+        public void OnlyIntegersAreNumbers()
         {
             Assert.True(ValidateForInt.isNumber("12345"));
-            Assert.False(ValidateForInt.isNumber("-12"));
+            Assert.True(ValidateForInt.isNumber("-12"));
             Assert.False(ValidateForInt.isNumber("abc"));
             Assert.False(ValidateForInt.isNumber(""));
         }
@@ -56,17 +56,20 @@ namespace PrineVik.Tests
         [Fact]
         public void ExampleStoresTheTextInItsConfig()
         {
-            string text = Guid.NewGuid().ToString("N");
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrineVikExample.exe");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" " + text);
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            Process example = Process.Start(start);
-            example.StandardOutput.ReadToEnd();
-            example.WaitForExit();
+            File.WriteAllText(exe + ".config", "<configuration><appSettings /></configuration>");
             XmlDocument config = new XmlDocument();
-            config.Load(exe + ".config");
-            Assert.Equal(text, config.SelectSingleNode("//add[@key='LastText']/@value").Value);
+            foreach (string text in new string[] { "added", "changed" })
+            {
+                ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" " + text);
+                start.UseShellExecute = false;
+                start.RedirectStandardOutput = true;
+                Process example = Process.Start(start);
+                example.StandardOutput.ReadToEnd();
+                example.WaitForExit();
+                config.Load(exe + ".config");
+                Assert.Equal(text, config.SelectSingleNode("//add[@key='LastText']/@value").Value);
+            }
         }
     }
 }

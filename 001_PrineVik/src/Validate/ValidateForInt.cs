@@ -1,6 +1,6 @@
 #region using
 using System;
-using System.Text.RegularExpressions;
+using System.Globalization;
 #endregion
 
 namespace PrineVik.Validate
@@ -20,7 +20,8 @@ namespace PrineVik.Validate
 		/// </Judge>
 		public static bool isNumber(string str)
 		{
-			return Regex.IsMatch(str, @"^\d+$");
+			int value;
+			return int.TryParse(str, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out value);
 		}
 	}
 }

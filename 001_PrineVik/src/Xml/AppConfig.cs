@@ -33,6 +33,13 @@ namespace PrineVik.Xml
                 }
             }
 
+            if (xNode == null)//没有该key时新建add节点
+            {
+                xNode = xDoc.CreateElement("add");
+                ((XmlElement)xNode).SetAttribute("key", appKey);
+                xDoc.SelectSingleNode("//appSettings").AppendChild(xNode);
+            }
+
             xElem1 = (XmlElement)xNode;
             xElem1.SetAttribute("value", appValue);
             xDoc.Save(System.Windows.Forms.Application.ExecutablePath + ".config");
