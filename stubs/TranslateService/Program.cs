@@ -1,6 +1,6 @@
 // Stand-in for the online translation service that PrineVik.Controls.Translate calls:
 // an HTTP server on localhost that translates word by word with a short built-in word list.
-// Usage: TranslateService.exe [port]   (default 8765, as in 002_GarneTro/App.config)
+// Usage: TranslateService.exe [port]   (default 8765, as in GarneTro/App.config)
 using System;
 using System.Collections.Generic;
 using System.Linq;
